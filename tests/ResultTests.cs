@@ -47,7 +47,7 @@ namespace Tests
         [Fact]
         public void NamesReturnCodesOnBothSidesOfTheGap()
         {
-            Assert.Equal(Result.return_codes.ERR_POS_UNCONFIRM_REC_DATA, (Result.return_codes)new Result { ReturnCode = 134 }.ReturnCode);
+            Assert.Equal("ERR_POS_UNCONFIRM_REC_DATA", ((Result.return_codes)new Result { ReturnCode = 134 }.ReturnCode).ToString());
             Assert.Equal("ERR_PC_INVALID_INPUT_MULTI_PAYMENT_REQUEST_LIST", ((Result.return_codes)161).ToString());
             Assert.Equal("RET_OK_RequestID", ((Result.return_codes)177).ToString());
             Assert.Equal("RET_POS_Busy", ((Result.return_codes)178).ToString());
