@@ -33,7 +33,7 @@ namespace Tests
             AssertFilled(Filled());
 
             Result fresh = new Result();
-            foreach (var property in typeof(Result).GetProperties())
+            foreach (System.Reflection.PropertyInfo property in typeof(Result).GetProperties())
             {
                 if (property.PropertyType == typeof(string))
                 {
